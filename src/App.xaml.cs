@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace VectorIconsInWPF
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Windows;
+
+namespace VectorIconsInWPF
+{
+    public partial class MainWindow : Window
+    {
+        public MainWindow()
+        {
+            // Loads the XAML tabs and controls; named elements stay null until this runs.
+            InitializeComponent();
+        }
+    }
+}
