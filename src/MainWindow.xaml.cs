@@ -1,4 +1,5 @@
 using System.Windows;
+using System.Windows.Media;
 
 namespace VectorIconsInWPF
 {
@@ -8,6 +9,7 @@ namespace VectorIconsInWPF
         {
             // Loads the XAML tabs and controls; named elements stay null until this runs.
             InitializeComponent();
+            comboBox.ItemsSource = typeof(Colors).GetProperties();
         }
     }
 }
