@@ -15,7 +15,7 @@ namespace VectorIconsInWPF
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
             // Name must be a color name or hex string; otherwise parsing throws.
-            return new SolidColorBrush((Color)(ColorConverter.ConvertFromString(((dynamic)value).Name)));
+            return new SolidColorBrush((Color)ColorConverter.ConvertFromString(((dynamic)value).Name));
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
